@@ -55,7 +55,7 @@ namespace İstekOkullarıKantinMatik
             // it is started and started before the password is set. Exit codes are not read, so
             // later steps run even if one fails.
             CMD(@"net start KantinMatikDBServer");
-            CMD(@"mysqladmin -uroot -hlocalhost password ""<DB_ROOT_PASSWORD>""");
+            CMD(@"mysqladmin -uroot -hlocalhost password ""DB_PASSWORD_PLACEHOLDER""");
 
             // MySQL database oluşturuluyor
             db.db_olustur();

@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using System.Globalization;
 using System.IO.Ports;
+using SolneLiaKantinMatik;
 
 namespace İstekOkullarıKantinMatik
 {

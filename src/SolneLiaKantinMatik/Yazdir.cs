@@ -4,6 +4,7 @@ using System.Drawing.Printing;
 using MySql.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using İstekOkullarıKantinMatik;
 
 namespace SolneLiaKantinMatik
 {
