@@ -330,9 +330,9 @@ namespace İstekOkullarıKantinMatik
 		void button_kaydet_Click(object sender, EventArgs e)
 		{
 			db.db_connect();
-			// The limit text is written exactly as typed, and the update only touches the selected
-			// student's row.
-			db.update_values("kartlimit", textBox_kartlimit.Text);
+			// The decimal comma becomes a dot before the limit goes into SQL, and the update only
+			// touches the selected student's row.
+			db.update_values("kartlimit", textBox_kartlimit.Text.Replace(",", "."));
 			string sql = db.sql_update("tbl_ogrenci","ogrenciid = '"+MySqlHelper.EscapeString(ogrenciid)+"'");
 			db.sql_query(sql);
 			db.Close();

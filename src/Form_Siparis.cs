@@ -128,7 +128,8 @@ namespace İstekOkullarıKantinMatik
             else
             {
                 MessageBox.Show(kartno + " Nolu Kart Kaydı Bulunamadı Lütfen Muhasebe İle İletişime Geçiniz !", "Kart Kaydı Bulunamadı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                this.Close();
+                // Queued, not immediate: a form closed inside its own Load makes Show throw.
+                this.BeginInvoke(new MethodInvoker(this.Close));
             }
             reader.Close();
             db.Close();

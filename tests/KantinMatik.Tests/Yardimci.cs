@@ -48,7 +48,7 @@ namespace İstekOkullarıKantinMatik.Tests
 
         public static string Deger(string sql, params object[] degerler)
         {
-            using (var c = new MySqlConnection(Mysql.baglan)) { c.Open(); return Convert.ToString(Komut(c, sql, degerler).ExecuteScalar()); }
+            using (var c = new MySqlConnection(Mysql.baglan)) { c.Open(); return Convert.ToString(Komut(c, sql, degerler).ExecuteScalar(), System.Globalization.CultureInfo.InvariantCulture); }
         }
 
         /// <summary>src/ayar.sql: the settings row the start command loads.</summary>
@@ -197,7 +197,7 @@ namespace İstekOkullarıKantinMatik.Tests
 
         static string PdfMetni(string dosya)
         {
-            var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + dosya + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+            var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + dosya + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = System.Text.Encoding.UTF8 });
             string metin = p.StandardOutput.ReadToEnd();
             p.WaitForExit();
             return metin;
