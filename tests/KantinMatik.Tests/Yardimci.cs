@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
@@ -189,7 +190,7 @@ namespace İstekOkullarıKantinMatik.Tests
             do
             {
                 Pompala(200);
-                yeni = Directory.GetFiles(PdfKlasoru).Where(f => !once.Contains(f)).OrderBy(f => f).ToList();
+                yeni = Directory.GetFiles(PdfKlasoru).Where(f => !once.Contains(f)).OrderBy(f => int.Parse(Regex.Match(f, @"job_(\d+)").Groups[1].Value)).ToList();
             } while (yeni.Count < beklenen && DateTime.Now < son);
             Pompala(1000);
             return yeni.Select(PdfMetni).ToList();
