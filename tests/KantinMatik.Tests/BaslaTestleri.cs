@@ -39,7 +39,7 @@ namespace İstekOkullarıKantinMatik.Tests
         }
 
         [Fact]
-        public void AnaSayfa_KartOkutulunca_SiparisEkraniniAcar_DigerEkranlariAcar()
+        public void AnaSayfa_KartOkutulunca_SiparisEkraniniAcar_DigerEkranlariAcar_KapanincaProgramBiter()
         {
             Temizle();
             OgrenciEkle("1001", "ALİ YILMAZ", 50);
@@ -58,7 +58,10 @@ namespace İstekOkullarıKantinMatik.Tests
             Bul<Button>(ana, "button_rapor").PerformClick();
             Pompala();
             Assert.True(Acik("Form_Ogrenci") && Acik("Form_Urun") && Acik("Form_Rapor"));
-            FormlariKapat();
+
+            ana.Close();
+            Pompala();
+            Assert.Empty(Application.OpenForms);
         }
     }
 }
