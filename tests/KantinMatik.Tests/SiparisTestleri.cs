@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static İstekOkullarıKantinMatik.Tests.Yardimci;
@@ -58,8 +57,7 @@ namespace İstekOkullarıKantinMatik.Tests
             TusBas(Bul<TextBox>(f, "textBox_barkod"), Keys.Return);
             Assert.Equal(new[] { ayran }, Bul<ListView>(f, "listView_urun").Items.Cast<ListViewItem>().Select(i => i.Name));
 
-            var tus = typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
-            foreach (char c in "8690002") tus.Invoke(f, new object[] { new KeyPressEventArgs(c) });
+            foreach (char c in "8690002") Cagir(f, "OnKeyPress", new KeyPressEventArgs(c));
             TusBas(f, Keys.Return);
             Adet(f, "3");
             Assert.Equal("14,5", Metin(f, "textBox_tutar"));
@@ -163,7 +161,7 @@ namespace İstekOkullarıKantinMatik.Tests
             Assert.Equal("0|0", Deger("select concat((select count(*) from tbl_kasa),'|',(select count(*) from tbl_kasadetay))"));
 
             f = Ac("1001");
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Bul<PictureBox>(f, "pictureBox_ogrencifoto"), new object[] { System.EventArgs.Empty });
+            Cagir(Bul<PictureBox>(f, "pictureBox_ogrencifoto"), "OnClick", System.EventArgs.Empty);
             Pompala();
             var ogrenci = Application.OpenForms.OfType<Form_Ogrenci>().Single();
             Assert.Equal("Kart No : 1001", Bul<Label>(ogrenci, "label_kartno").Text);

@@ -113,7 +113,7 @@ namespace İstekOkullarıKantinMatik.Tests
             using (var b = new Bitmap(24, 12)) b.Save(resim);
             var dialog = (OpenFileDialog)typeof(Form_Urun).GetField("openFileDialog_urun", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
             dialog.FileName = resim;
-            typeof(FileDialog).GetMethod("OnFileOk", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { new System.ComponentModel.CancelEventArgs() });
+            Cagir(dialog, "OnFileOk", new System.ComponentModel.CancelEventArgs());
             Assert.Equal(new Size(24, 12), Bul<PictureBox>(f, "pictureBox_urunfoto").Image.Size);
             FormlariKapat();
         }

@@ -118,7 +118,6 @@ namespace İstekOkullarıKantinMatik.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (f is Form_Siparis) Form_Siparis.kasaid = Form_Siparis.kartno = "";
                 f.Dispose();
             }
             Form_Siparis.kasaid = Form_Siparis.kartno = Form_Siparis.muhasebeid = "";
@@ -157,19 +156,19 @@ namespace İstekOkullarıKantinMatik.Tests
         {
             grid.CurrentCell = grid.Rows[satir].Cells[sutun];
             var e = new DataGridViewCellMouseEventArgs(grid.Columns[sutun].Index, satir, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
-            typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { e });
+            Cagir(grid, "OnCellMouseClick", e);
         }
 
         public static void OgeTikla(ListView liste, string ad)
         {
             liste.SelectedItems.Clear();
             liste.Items[ad].Selected = true;
-            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(liste, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) });
+            Cagir(liste, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
         }
 
         public static void TusBas(Control kontrol, Keys tus)
         {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kontrol, new object[] { new KeyEventArgs(tus) });
+            Cagir(kontrol, "OnKeyDown", new KeyEventArgs(tus));
         }
 
         // --- SMS kutusu ve fişler ---------------------------------------------------------
