@@ -354,7 +354,8 @@ namespace İstekOkullarıKantinMatik
                 if (dataGridView_hesap.CurrentCell.Value.ToString() == "Sil")
                 {
                     sorgu.kasadetay_iptal(kasadetayid);
-                    KasaDetay_Listele(kasaid);
+                    // Queued, not immediate: a grid rebound inside its own click makes the click throw.
+                    this.BeginInvoke(new MethodInvoker(() => KasaDetay_Listele(kasaid)));
                 }
 
                 string fiyat = dataGridView_hesap.CurrentRow.Cells["fiyat"].Value.ToString();

@@ -62,13 +62,17 @@ namespace İstekOkullarıKantinMatik.Tests
             Adet(f, "3");
             Assert.Equal("14,5", Metin(f, "textBox_tutar"));
 
-            Bul<Button>(f, "button_ikram").PerformClick();
-            Assert.Equal("2,5", Metin(f, "textBox_tutar"));
-
             var hesap = Bul<DataGridView>(f, "dataGridView_hesap");
-            HucreTikla(hesap, hesap.Rows.Cast<DataGridViewRow>().First(r => r.Cells["urunad"].Value.ToString() == "SU").Index, "Sil");
+            HucreTikla(hesap, 0, "urunad");
+            Bul<Button>(f, "button_ikram").PerformClick();
+            Assert.Equal("12", Metin(f, "textBox_tutar"));
+
+            // Sil on the last line: the grid is refreshed with one row fewer.
+            Assert.Equal("AYRAN", hesap.Rows[1].Cells["urunad"].Value);
+            HucreTikla(hesap, 1, "Sil");
             Assert.Equal("0", Metin(f, "textBox_tutar"));
-            Assert.Equal("Y|Y", Deger("select group_concat(if(urunid = @0, iptal, ikram)) from tbl_kasadetay", su).Replace(",", "|"));
+            Assert.Equal(new[] { "SU" }, hesap.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["urunad"].Value));
+            Assert.Equal("Y|Y", Deger("select group_concat(if(urunid = @0, iptal, ikram)) from tbl_kasadetay", ayran).Replace(",", "|"));
             FormlariKapat();
         }
 

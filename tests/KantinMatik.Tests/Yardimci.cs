@@ -152,11 +152,15 @@ namespace İstekOkullarıKantinMatik.Tests
             return mesajlar;
         }
 
+        /// <summary>Clicks the middle of the cell as the pointer does: down, up and click through
+        /// the grid's own mouse handling, then lets queued work run.</summary>
         public static void HucreTikla(DataGridView grid, int satir, string sutun)
         {
-            grid.CurrentCell = grid.Rows[satir].Cells[sutun];
-            var e = new DataGridViewCellMouseEventArgs(grid.Columns[sutun].Index, satir, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
-            Cagir(grid, "OnCellMouseClick", e);
+            var hucre = grid.GetCellDisplayRectangle(grid.Columns[sutun].Index, satir, false);
+            var e = new MouseEventArgs(MouseButtons.Left, 1, hucre.X + hucre.Width / 2, hucre.Y + hucre.Height / 2, 0);
+            foreach (string olay in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                Cagir(grid, olay, e);
+            Pompala();
         }
 
         public static void OgeTikla(ListView liste, string ad)
