@@ -21,20 +21,21 @@ namespace İstekOkullarıKantinMatik
 
         private void Form_Basla_Load(object sender, EventArgs e)
         {
-            // The installer is started but not waited for. Only the timer's five-second delay
-            // separates it from the setup in timer_beklet_Tick, which expects the MySQL folder to
-            // exist.
+            // The installer is waited for, so the setup in timer_beklet_Tick, which expects the
+            // MySQL folder to exist, starts only after it has finished.
             if (!System.IO.Directory.Exists(@"C:\IstekOkullariKantinMatik\MySQL"))
             {
-                System.Diagnostics.Process.Start(Application.StartupPath + @"\KantinMatikGerekli.exe");
+                System.Diagnostics.Process.Start(Application.StartupPath + @"\KantinMatikGerekli.exe").WaitForExit();
             }
 
-            // CreateSubKey opens the key if it already exists, so the OpenSubKey on the next line
-            // never returns null.
-            Registry.CurrentUser.CreateSubKey("KantinMatik");
-            // Writes an empty adminid only when none is stored, so a value kept from an earlier
-            // run survives.
-            if (Registry.CurrentUser.OpenSubKey("KantinMatik").GetValue("adminid") == null) Registry.CurrentUser.CreateSubKey("KantinMatik").SetValue("adminid", "");
+            // CreateSubKey opens the key if it already exists; the key is closed when the block
+            // ends.
+            using (RegistryKey anahtar = Registry.CurrentUser.CreateSubKey("KantinMatik"))
+            {
+                // Writes an empty adminid only when none is stored, so a value kept from an earlier
+                // run survives.
+                if (anahtar.GetValue("adminid") == null) anahtar.SetValue("adminid", "");
+            }
 
             // The first Tick comes five seconds after Load, because Interval is 5000 ms.
             timer_beklet.Enabled = true;
@@ -150,7 +151,7 @@ namespace İstekOkullarıKantinMatik
             String h = @"CREATE TABLE `tbl_muhasebe` (
                   `muhasebeid` int(11) NOT NULL AUTO_INCREMENT,
                   `adminid` int(11) NOT NULL DEFAULT '0',
-                  `kartno` int(11) DEFAULT NULL,
+                  `kartno` varchar(50) COLLATE utf8_turkish_ci DEFAULT NULL,
                   `ogrenciid` int(11) NOT NULL DEFAULT '0',
                   `kartbakiye` float(11,2) DEFAULT '0.00',
                   `yuklenenbakiye` float(11,2) DEFAULT NULL,
@@ -170,7 +171,7 @@ namespace İstekOkullarıKantinMatik
                   `ogrencitel` varchar(10) COLLATE utf8_turkish_ci DEFAULT NULL,
                   `ogrencicinsiyet` enum('K','E') COLLATE utf8_turkish_ci DEFAULT NULL,
                   `velitel` varchar(255) COLLATE utf8_turkish_ci DEFAULT NULL,
-                  `kartno` int(11) DEFAULT '0',
+                  `kartno` varchar(50) COLLATE utf8_turkish_ci DEFAULT '0',
                   `kartbakiye` float(11,2) DEFAULT '0.00',
                   `kartlimit` float(11,2) DEFAULT '0.00',
                   `karteksibakiye` float(11,2) DEFAULT '0.00',

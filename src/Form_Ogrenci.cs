@@ -129,9 +129,11 @@ namespace İstekOkullarıKantinMatik
 		{
 			//bilgi(sipariş) ekranına tıklama
 			ogrenciid = dataGridView_ogrenci.CurrentRow.Cells["ogrenciid"].Value.ToString();
-			// ogrenciid is set on every cell click, not just on the Bilgi button, so a later tab
-			// switch opens the last clicked row.
+			// ogrenciid is set on every cell click of an active student, not just on the Bilgi
+			// button, so a later tab switch opens the last clicked row; a deleted student's row
+			// clears it.
 			string ogrencidurum = dataGridView_ogrenci.CurrentRow.Cells["ograncidurum"].Value.ToString();
+			if(ogrencidurum != "true") ogrenciid = "";
 			if(dataGridView_ogrenci.CurrentCell.Value.ToString() == "Bilgi")
 			{	//silinen öğrencinin içine giremesin
 				// Only the exact text "true" counts as an active student; every other value is
@@ -171,7 +173,8 @@ namespace İstekOkullarıKantinMatik
 				}
 				else
 				{
-					//sipariş ekranına git.
+					//sipariş ekranına git. Etiket seçili öğrencinin bilgisiyle dolsun.
+					Ogrenci_Bilgi(ogrenciid);
 					string kartno = label_kartno.Text.Replace("Kart No : ",""); //kartno
 					// The card number has to be set on the static field before Form_Siparis is
 					// built. This form then closes and the order screen takes over.
@@ -246,13 +249,18 @@ namespace İstekOkullarıKantinMatik
 				try
 				{
 					// Any failure while fetching or decoding the photo is swallowed, and the
-					// picture box keeps whatever it was already showing.
+					// picture box shows the "no picture" image. The image keeps its own copy of
+					// the data, which it needs after the download is closed.
 					var request = WebRequest.Create(Program.dosyayolu + ogrenciid + ".jpg");
 					using (var response = request.GetResponse())
 					using (var stream = response.GetResponseStream())
-						pictureBox_ogrencifoto.Image = Image.FromStream(stream);
+					{
+						var resim = new MemoryStream();
+						stream.CopyTo(resim);
+						pictureBox_ogrencifoto.Image = Image.FromStream(resim);
+					}
 				}
-				catch{}
+				catch{ pictureBox_ogrencifoto.Image = global::İstekOkullarıKantinMatik.Properties.Resources.resimyok; }
 				Bakiye_Listele(ogrenciid);
 			}
 			rdr.Close();
@@ -284,9 +292,10 @@ namespace İstekOkullarıKantinMatik
 			
 			double oncekibakiye_1 = Convert.ToDouble(oncekibakiye);
 			double kartbakiye_1 = Convert.ToDouble(kartbakiye);
-			// An empty box counts as 0 so the conversion cannot throw; the empty case is stopped
-			// with a warning further down.
-			double yuklenecekbakiye_1 = yuklenecekbakiye == "" ? 0 : Convert.ToDouble(yuklenecekbakiye);
+			// A box that is not a number, empty included, counts as empty and is stopped with a
+			// warning further down.
+			double yuklenecekbakiye_1;
+			if(!double.TryParse(yuklenecekbakiye, out yuklenecekbakiye_1)) yuklenecekbakiye = "";
 			
 			// Both totals add the same amount to different starting points. For example, a
 			// remaining balance of 20 and a card balance of 15 with 12,5 loaded give 32,5 and
@@ -333,7 +342,7 @@ namespace İstekOkullarıKantinMatik
 			// The decimal comma becomes a dot before the limit goes into SQL, and the update only
 			// touches the selected student's row.
 			db.update_values("kartlimit", textBox_kartlimit.Text.Replace(",", "."));
-			string sql = db.sql_update("tbl_ogrenci","ogrenciid = '"+MySqlHelper.EscapeString(ogrenciid)+"'");
+			string sql = db.sql_update("tbl_ogrenci", db.kosul("ogrenciid", ogrenciid));
 			db.sql_query(sql);
 			db.Close();
 			// The form closes after saving, so the new limit is only seen the next time it is

@@ -97,7 +97,8 @@ namespace İstekOkullarıKantinMatik
                     textBox_gunlukharcanan.Text = sorgu.ogrenci_harcanan(ogrenciid, "Günlük").ToString();
                 }
                 // The photo is loaded from Program.dosyayolu plus the student id plus ".jpg". Any
-                // failure is ignored and the designer's default image stays.
+                // failure is ignored and the designer's default image stays. The image keeps its
+                // own copy of the data, which it needs after the download is closed.
                 try
                 {
                     WebRequest request = WebRequest.Create(Program.dosyayolu + ogrenciid + ".jpg");
@@ -105,7 +106,9 @@ namespace İstekOkullarıKantinMatik
                     {
                         using (Stream responseStream = response.GetResponseStream())
                         {
-                            pictureBox_ogrencifoto.Image = Image.FromStream(responseStream);
+                            MemoryStream resim = new MemoryStream();
+                            responseStream.CopyTo(resim);
+                            pictureBox_ogrencifoto.Image = Image.FromStream(resim);
                         }
                     }
                 }
@@ -522,11 +525,13 @@ namespace İstekOkullarıKantinMatik
         }
 
         /// <summary>
-        /// Collects typed or scanned characters. An Enter in KeyDown consumes them as a barcode.
+        /// Collects typed or scanned characters. An Enter in KeyDown consumes them as a barcode;
+        /// an Enter that reaches here is not part of one.
         /// </summary>
         private void Form_Siparis_KeyPress(object sender, KeyPressEventArgs e)
         {
-            barkod += e.KeyChar.ToString();
+            if (e.KeyChar != (char)Keys.Return)
+                barkod += e.KeyChar.ToString();
         }
 
         /// <summary>
@@ -577,7 +582,10 @@ namespace İstekOkullarıKantinMatik
                 string bakiye = textBox_kartbakiye.Text.Replace(".", ",");
                 string yukle = textBox_yukle.Text.Replace(".", ",");
                 Double yukleonce = Convert.ToDouble(bakiye);
-                Double yukleortalama = Convert.ToDouble(yukle);
+                // A box that is not a number counts as empty and is stopped with a warning below.
+                Double yukleortalama;
+                if (!Double.TryParse(yukle, out yukleortalama))
+                    yukle = "";
                 Double yuklesonra = yukleonce + yukleortalama;
                 string yuklesonrabakiye = yuklesonra.ToString();
 

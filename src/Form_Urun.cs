@@ -39,14 +39,19 @@ namespace İstekOkullarıKantinMatik
             openFileDialog_urun.ShowDialog();
         }
 
+        // A copy is shown, so the file is not kept open; the image it replaces is released.
         private void openFileDialog_kategori_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            this.pictureBox_kategorifoto.Image = new Bitmap(openFileDialog_kategori.FileName);
+            Image eski = this.pictureBox_kategorifoto.Image;
+            using (Bitmap resim = new Bitmap(openFileDialog_kategori.FileName)) this.pictureBox_kategorifoto.Image = new Bitmap(resim);
+            if (eski != null) eski.Dispose();
         }
 
         private void openFileDialog_urun_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            this.pictureBox_urunfoto.Image = new Bitmap(openFileDialog_urun.FileName);
+            Image eski = this.pictureBox_urunfoto.Image;
+            using (Bitmap resim = new Bitmap(openFileDialog_urun.FileName)) this.pictureBox_urunfoto.Image = new Bitmap(resim);
+            if (eski != null) eski.Dispose();
         }
 
         private void Kategori_Listele()
@@ -379,7 +384,7 @@ namespace İstekOkullarıKantinMatik
             db.db_connect();
             db.update_values("kategoriad", kategoriad);
             db.update_values("kategorisira", kategorisira);
-            string sql = db.sql_update("tbl_urunkategori", "kategoriid = '" + MySqlHelper.EscapeString(selectkategori) + "'");
+            string sql = db.sql_update("tbl_urunkategori", db.kosul("kategoriid", selectkategori));
             if (db.sql_query(sql) == 1)
                 MessageBox.Show("Güncelleme Başarılı");
             else
@@ -415,11 +420,11 @@ namespace İstekOkullarıKantinMatik
                         Urun_Kaydet(kategoriid, urunsira, urunbarkod, urunad, urunfiyat);
                     else
                         Urun_Guncelle(kategoriid, urunsira, urunbarkod, urunad, urunfiyat);
+                    // Only a save clears the fields; after a warning the input stays.
+                    Urun_Sifirla();
+                    Urun_Listele();
                 }    
             }
-
-            Urun_Sifirla();
-            Urun_Listele();
         }
 
         private void Urun_Kaydet(string kategoriid, string urunsira, string urunbarkod,string urunad, string urunfiyat)
@@ -448,7 +453,7 @@ namespace İstekOkullarıKantinMatik
             db.update_values("urunbarkod", urunbarkod); 
             db.update_values("urunad", urunad); 
             db.update_values("urunfiyat", urunfiyat);
-            string sql = db.sql_update("tbl_urun", "urunid = '" + MySqlHelper.EscapeString(selecturun) + "'");
+            string sql = db.sql_update("tbl_urun", db.kosul("urunid", selecturun));
             if (db.sql_query(sql) == 1)
                 MessageBox.Show("Güncelleme Başarılı");
             else

@@ -125,6 +125,8 @@ namespace İstekOkullarıKantinMatik
         //MySqlDataReader reader = sql_query_select(sql);
         public MySqlDataReader sql_query_select(string sql)
         {
+            //Sorgu çalışmazsa önceki sorgunun okuyucusu dönmesin
+            reader = null;
             if(conn)
             {
                 try
@@ -231,7 +233,7 @@ namespace İstekOkullarıKantinMatik
         //Örnek Kullanımı :----------------------------------------------------------
         //update_values(fieldName,value);
         //update_values(fieldName2,value2);
-        //sql_condition = fieldName + " = " + "'" + value + "'";
+        //sql_condition = kosul(fieldName, value);
         //sql_update(tableName,condition);
         //int update = sql_query(sql);
 
@@ -246,6 +248,12 @@ namespace İstekOkullarıKantinMatik
             {
                 this.field = this.field + "," + field + "=" + parametre_ekle(value);
             }
+        }
+
+        //Kriter Oluşturma: değer sorguya parametre olarak gider
+        public string kosul(string field, string value)
+        {
+            return field + " = " + parametre_ekle(value);
         }
 
         //Sql Update Sorgusu Oluşturma
@@ -270,7 +278,7 @@ namespace İstekOkullarıKantinMatik
 
         //SQL Delete Sorgusu Kullanımı----------------------------------------------
         //Örnek Kullanımı :----------------------------------------------------------
-        //sql_condition = fieldName + " = " + "'" + value + "'";
+        //sql_condition = kosul(fieldName, value);
         //sql=sql_delete(tableName,sql_condition);
         //int delete = sql_query(sql);
         public string sql_delete(string tableName, string condition)

@@ -104,7 +104,7 @@ namespace İstekOkullarıKantinMatik
             {
                 db.db_connect();
                 db.update_values("kategorisil", "Y");
-                string sql = db.sql_update("tbl_urunkategori", "kategoriid = '" + guvenli(kategoriid) + "'");
+                string sql = db.sql_update("tbl_urunkategori", db.kosul("kategoriid", kategoriid));
                 db.sql_query(sql);
                 db.Close();
             }
@@ -114,7 +114,7 @@ namespace İstekOkullarıKantinMatik
             {
                 db.db_connect();
                 db.update_values("urunsil", "Y");
-                string sql = db.sql_update("tbl_urun", "kategoriid = '" + guvenli(kategoriid) + "'");
+                string sql = db.sql_update("tbl_urun", db.kosul("kategoriid", kategoriid));
                 db.sql_query(sql);
                 db.Close();
             }
@@ -123,7 +123,7 @@ namespace İstekOkullarıKantinMatik
             {
                 db.db_connect();
                 db.update_values("urunsil", "Y");
-                string sql = db.sql_update("tbl_urun", "urunid = '" + guvenli(urunid) + "'");
+                string sql = db.sql_update("tbl_urun", db.kosul("urunid", urunid));
                 db.sql_query(sql);
                 db.Close();
             }
@@ -287,7 +287,7 @@ namespace İstekOkullarıKantinMatik
                 db.db_connect();
                 db.update_values("iptal", "Y");
                 db.update_values("iptaltarih", DateTime.Now.ToString("yyyy-MM-dd H:mm:ss"));
-                string sql = db.sql_update("tbl_kasadetay", "kasadetayid = '" + guvenli(kasadetayid) + "'");
+                string sql = db.sql_update("tbl_kasadetay", db.kosul("kasadetayid", kasadetayid));
                 db.sql_query(sql);
                 db.Close();
             }
@@ -296,7 +296,7 @@ namespace İstekOkullarıKantinMatik
             {
                 db.db_connect();
                 db.update_values("degistirme", "Y");
-                string sql = db.sql_update("tbl_kasadetay", "kasadetayid = '" + guvenli(kasadetayid) + "' and onay = 'Y'");
+                string sql = db.sql_update("tbl_kasadetay", db.kosul("kasadetayid", kasadetayid) + " and onay = 'Y'");
                 db.sql_query(sql);
                 db.Close();
             }
@@ -305,7 +305,7 @@ namespace İstekOkullarıKantinMatik
             {
                 db.db_connect();
                 db.update_values("adet", adet);
-                string sql = db.sql_update("tbl_kasadetay", "kasadetayid = '" + guvenli(kasadetayid) + "'");
+                string sql = db.sql_update("tbl_kasadetay", db.kosul("kasadetayid", kasadetayid));
                 db.sql_query(sql);
                 db.Close();
             }
@@ -314,7 +314,7 @@ namespace İstekOkullarıKantinMatik
             {
                 db.db_connect();
                 db.update_values("ikram", ikram);
-                string sql = db.sql_update("tbl_kasadetay", "kasadetayid = '" + guvenli(kasadetayid) + "'");
+                string sql = db.sql_update("tbl_kasadetay", db.kosul("kasadetayid", kasadetayid));
                 db.sql_query(sql);
                 db.Close();
             }
@@ -338,7 +338,7 @@ namespace İstekOkullarıKantinMatik
                 db.update_values("tutar", tutar.Replace(",", "."));
                 db.update_values("onay", "Y");
                 db.update_values("onaytarih", DateTime.Now.ToString("yyyy-MM-dd H:mm:ss"));
-                string sql = db.sql_update("tbl_kasa", "kasaid = '" + guvenli(kasaid) + "'");
+                string sql = db.sql_update("tbl_kasa", db.kosul("kasaid", kasaid));
                 db.sql_query(sql);
                 db.Close();
             }
@@ -349,7 +349,7 @@ namespace İstekOkullarıKantinMatik
                 db.update_values("onay", "Y");
                 db.update_values("degistirme", "N");//Ödeme Tamamlandıktan Sonra Değiştirme Deaktif Ediliyor
                 db.update_values("onaytarih", DateTime.Now.ToString("yyyy-MM-dd H:mm:ss"));
-                string sql = db.sql_update("tbl_kasadetay", "kasaid = '" + guvenli(kasaid) + "'");
+                string sql = db.sql_update("tbl_kasadetay", db.kosul("kasaid", kasaid));
                 db.sql_query(sql);
                 db.Close();
             }
@@ -359,7 +359,7 @@ namespace İstekOkullarıKantinMatik
                 db.db_connect();
                 db.update_values("iptal", "Y");
                 db.update_values("iptaltarih", DateTime.Now.ToString("yyyy-MM-dd H:mm:ss"));
-                string sql = db.sql_update("tbl_kasa", "kasaid = '" + guvenli(kasaid) + "'");
+                string sql = db.sql_update("tbl_kasa", db.kosul("kasaid", kasaid));
                 db.sql_query(sql);
                 db.Close();
             }
@@ -369,7 +369,7 @@ namespace İstekOkullarıKantinMatik
                 db.db_connect();
                 db.update_values("iptal", "Y");
                 db.update_values("iptaltarih", DateTime.Now.ToString("yyyy-MM-dd H:mm:ss"));
-                string sql = db.sql_update("tbl_kasadetay", "kasaid = '" + guvenli(kasaid) + "'");
+                string sql = db.sql_update("tbl_kasadetay", db.kosul("kasaid", kasaid));
                 db.sql_query(sql);
                 db.Close();
             }
@@ -511,7 +511,7 @@ namespace İstekOkullarıKantinMatik
             {
                 db.db_connect();
                 db.update_values("kartbakiye", kartbakiye.Replace(",", "."));
-                string sql = db.sql_update("tbl_ogrenci", "ogrenciid = '" + guvenli(ogrenciid) + "'");
+                string sql = db.sql_update("tbl_ogrenci", db.kosul("ogrenciid", ogrenciid));
                 db.sql_query(sql);
                 db.Close();
             }
@@ -673,12 +673,12 @@ namespace İstekOkullarıKantinMatik
                 return tutar;
             }
 
-            //Sipariş sayi
+            //Onaylı Sipariş sayi (açık, onaylanmamış sepetler sayılmaz)
             public string onaysiparissayi()
             {
                 string sayi = string.Empty;
                 db.db_connect();
-                string sql = "select sum(tutar) as tutar,count(*) as sayi from tbl_kasa where iptal = 'N' and gunsonu = 'N'";
+                string sql = "select sum(tutar) as tutar,count(*) as sayi from tbl_kasa where iptal = 'N' and onay = 'Y' and gunsonu = 'N'";
                 MySqlDataReader dr = db.sql_query_select(sql);
                 if (dr.Read()) sayi = dr["sayi"].ToString();
                 dr.Close();

@@ -70,6 +70,8 @@ namespace SolneLiaKantinMatik
             e.Graphics.DrawLine(pen, 0, y += 20, 320, y);
             e.Graphics.DrawString("www.kantin-destek.example", kalin, brush, 0, y);
             e.Graphics.DrawString("Tel : 0000 000 00 00", kalin, brush, 7, y += 10);
+            // The drawing objects are released once the page is drawn.
+            pen.Dispose(); brush.Dispose(); izgi.Dispose(); kalin.Dispose();
         }
         /// <summary>
         /// Prints the student block for one kasa row. If no row matches, nothing is drawn and y

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -10,14 +11,17 @@ namespace İstekOkullarıKantinMatik.Tests
     [Collection("KantinMatik")]
     public class BaslaTestleri
     {
-        static void Baslat()
+        /// <summary>Starts the program; says whether the file existed when the main screen opened.</summary>
+        static bool Baslat(string dosya = "")
         {
             var basla = Goster(new Form_Basla());
             var son = DateTime.Now.AddSeconds(20);
             while (!Acik("Form_AnaSayfa") && DateTime.Now < son) Pompala(100);
+            bool vardi = File.Exists(dosya);
             Assert.True(Acik("Form_AnaSayfa"));
             Assert.False(basla.Visible);
             FormlariKapat();
+            return vardi;
         }
 
         [Fact]
@@ -25,14 +29,28 @@ namespace İstekOkullarıKantinMatik.Tests
         {
             Sql("drop database db_kantinmatik");
             Registry.CurrentUser.DeleteSubKeyTree("KantinMatik", false);
-
-            Baslat();
+            // An installer that takes longer than the splash's five seconds: the setup waits for it.
+            string kurucu = Path.Combine(Application.StartupPath, "KantinMatikGerekli.exe"), bitti = Path.Combine(VarKlasoru, "kurucu_bitti");
+            string asil = File.ReadAllText(kurucu);
+            File.Delete(bitti);
+            File.WriteAllText(kurucu, "#!/bin/sh\nsleep 8\ntouch '" + bitti + "'\n");
+            bool kurulumdanOnce;
+            try { kurulumdanOnce = Baslat(bitti); }
+            finally
+            {
+                for (int i = 0; i < 100 && !File.Exists(bitti); i++) Pompala(100);
+                File.WriteAllText(kurucu, asil);
+            }
+            Assert.True(kurulumdanOnce);
 
             Assert.Equal("", Registry.CurrentUser.OpenSubKey("KantinMatik").GetValue("adminid"));
             Assert.Equal("13", Deger("select count(*) from information_schema.tables where table_schema = 'db_kantinmatik'"));
             Assert.Equal("DÜKKAN", Deger("select ogrenciad from tbl_ogrenci where kartno = 1"));
 
-            OgrenciEkle("1001", "ALİ YILMAZ", 50);
+            // A card number past the 32-bit range is kept as it is, as in tbl_kart and tbl_kasa.
+            string id = OgrenciEkle("3123456789", "ALİ YILMAZ", 50);
+            new Sorgu().Bakiye_Yukle("2", "3123456789", id, "50", "10", "60");
+            Assert.Equal("3123456789|3123456789", Deger("select concat(o.kartno,'|',m.kartno) from tbl_ogrenci o, tbl_muhasebe m where o.ogrenciid = m.ogrenciid"));
             Baslat();
             Assert.Equal("2", Deger("select count(*) from tbl_ogrenci"));
             AyarYukle();

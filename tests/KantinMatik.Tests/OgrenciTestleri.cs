@@ -34,6 +34,13 @@ namespace İstekOkullarıKantinMatik.Tests
             Bul<TextBox>(f, "textBox_kartno_ara").Text = "1002";
             TusBas(Bul<TextBox>(f, "textBox_kartno_ara"), Keys.Return);
             Assert.Equal("AYŞE KAYA", Liste(f).Rows.Cast<DataGridViewRow>().Single().Cells["ogrenciad"].Value);
+
+            // A row chosen in the list, then the order tab: the order screen opens for that card.
+            Bul<TextBox>(f, "textBox_kartno_ara").Text = "";
+            TusBas(Bul<TextBox>(f, "textBox_kartno_ara"), Keys.Return);
+            HucreTikla(Liste(f), Satir(f, "1001"), "ogrenciad");
+            Assert.Empty(Mesajlar(() => Bul<TabControl>(f, "tabControl_ogrenciekrani").SelectTab("tabPage_siparis")));
+            Assert.Equal("1001", Bul<TextBox>(Application.OpenForms.OfType<Form_Siparis>().Single(), "textBox_kartno").Text);
             FormlariKapat();
         }
 
@@ -74,6 +81,11 @@ namespace İstekOkullarıKantinMatik.Tests
             mesajlar = Mesajlar(() => HucreTikla(Liste(f), Satir(f, "1002"), "Bilgi"));
             Assert.Equal(new[] { "İptal Olan Siparişin İçini Göremezsiniz." }, mesajlar);
             Assert.Equal("tabPage_liste", sekmeler.SelectedTab.Name);
+
+            // Another cell of the passive row, then the info tab: still no student chosen.
+            HucreTikla(Liste(f), Satir(f, "1002"), "ogrenciad");
+            Assert.Equal(new[] { "Lütfen Bir Öğrenci Seçiniz." }, Mesajlar(() => sekmeler.SelectTab("tabPage_ogrenci")));
+            Assert.Equal("tabPage_liste", sekmeler.SelectedTab.Name);
             FormlariKapat();
         }
 
@@ -90,6 +102,8 @@ namespace İstekOkullarıKantinMatik.Tests
             string id = OgrenciEkle("1001", "ALİ YILMAZ", 50);
             var f = BilgiAc(id);
 
+            Assert.Equal(new[] { "Lütfen Yüklenecek Bakiye Giriniz." }, Mesajlar(() => Bul<Button>(f, "button_yukle").PerformClick()));
+            Bul<TextBox>(f, "textBox_yukle").Text = ",";
             Assert.Equal(new[] { "Lütfen Yüklenecek Bakiye Giriniz." }, Mesajlar(() => Bul<Button>(f, "button_yukle").PerformClick()));
             Assert.Equal("0", Deger("select count(*) from tbl_muhasebe"));
 

@@ -179,6 +179,8 @@ namespace İstekOkullarıKantinMatik.Tests
             Hazirla();
             var f = Ac("1001");
             Bul<Button>(f, "button_yukle").PerformClick();
+            Bul<TextBox>(f, "textBox_yukle").Text = "12,,5";
+            Assert.Equal(new[] { "Lütfen Yüklenecek Bakiye Giriniz." }, Mesajlar(() => Bul<Button>(f, "button_yukle").PerformClick()));
             Assert.Equal("0", Deger("select count(*) from tbl_muhasebe"));
 
             Bul<TextBox>(f, "textBox_yukle").Text = "10";

@@ -77,11 +77,12 @@ namespace İstekOkullarıKantinMatik.Tests
             Yaz(f, "textBox_urunad", "SU");
             Yaz(f, "textBox_urunfiyat", "2");
             Assert.Equal(new[] { "Lütfen Ürün Barkodu Giriniz." }, Tikla(f, "button_urunkaydet"));
+            Assert.Equal("SU|2", Bul<TextBox>(f, "textBox_urunad").Text + "|" + Bul<TextBox>(f, "textBox_urunfiyat").Text);
             Yaz(f, "textBox_urunbarkod", "8690001");
-            Yaz(f, "textBox_urunfiyat", "2");
+            Yaz(f, "textBox_urunad", "");
             Assert.Equal(new[] { "Lütfen Ürün Ad Giriniz." }, Tikla(f, "button_urunkaydet"));
-            Yaz(f, "textBox_urunbarkod", "8690001");
             Yaz(f, "textBox_urunad", "SU");
+            Yaz(f, "textBox_urunfiyat", "");
             Assert.Equal(new[] { "Lütfen Ürün Fiyat Giriniz." }, Tikla(f, "button_urunkaydet"));
             Assert.Equal("0|1", Deger("select concat((select count(*) from tbl_urun),'|',(select count(*) from tbl_urunkategori))"));
             FormlariKapat();
