@@ -64,7 +64,7 @@ namespace İstekOkullarıKantinMatik
 
             // None of the CREATE TABLE statements use IF NOT EXISTS. On a later launch MySQL
             // rejects each one for a table that already exists.
-            String b = @"CREATE TABLE `tbl_admin` (
+            String admin = @"CREATE TABLE `tbl_admin` (
                   `adminid` int(11) NOT NULL AUTO_INCREMENT,
                   `adminuser` varchar(50) COLLATE utf8_turkish_ci DEFAULT NULL,
                   `adminpass` varchar(50) COLLATE utf8_turkish_ci DEFAULT NULL,
@@ -75,19 +75,19 @@ namespace İstekOkullarıKantinMatik
                 ) ENGINE=MyISAM AUTO_INCREMENT = 1 DEFAULT CHARSET = utf8 COLLATE=utf8_turkish_ci;";
             // MyISAM has no transactions or foreign keys. Links such as tbl_kasadetay.kasaid and
             // urunid are not enforced by the server.
-            db.sql_query(b);
+            db.sql_query(admin);
 
             // firmaid has no AUTO_INCREMENT, so every insert must supply it.
-            String c = @"CREATE TABLE `tbl_ayar` (
+            String ayar = @"CREATE TABLE `tbl_ayar` (
                   `firmaid` int(11) NOT NULL,
                   `yaziciad` varchar(255) COLLATE utf8_turkish_ci DEFAULT NULL,
                   PRIMARY KEY(`firmaid`)
                 ) ENGINE = MyISAM AUTO_INCREMENT = 1 DEFAULT CHARSET = utf8 COLLATE = utf8_turkish_ci;";
-            db.sql_query(c);
+            db.sql_query(ayar);
 
             // double(11,2) keeps 11 digits, 2 after the point, so the largest total is
             // 999999999.99.
-            String d = @"CREATE TABLE `tbl_gunsonu` (
+            String gunsonu = @"CREATE TABLE `tbl_gunsonu` (
                   `gunsonuid` int(11) NOT NULL AUTO_INCREMENT,
                   `onaysiparistutar` double(11,2) DEFAULT '0.00',
                   `onaysiparissayi` int(11) DEFAULT '0',
@@ -100,7 +100,7 @@ namespace İstekOkullarıKantinMatik
                   `gunsonutarih` datetime DEFAULT NULL,
                   PRIMARY KEY (`gunsonuid`)
                 ) ENGINE=MyISAM AUTO_INCREMENT=1 DEFAULT CHARSET=utf8 COLLATE=utf8_turkish_ci;";
-            db.sql_query(d);
+            db.sql_query(gunsonu);
 
             // kartno is not unique here, so the same card can appear in many rows.
             String kart = @"CREATE TABLE `tbl_kart` (
@@ -130,7 +130,7 @@ namespace İstekOkullarıKantinMatik
                 ) ENGINE=MyISAM AUTO_INCREMENT=1 DEFAULT CHARSET=utf8 COLLATE=utf8_turkish_ci;";
             db.sql_query(kasa);
 
-            String g = @"CREATE TABLE `tbl_kasadetay` (
+            String kasadetay = @"CREATE TABLE `tbl_kasadetay` (
                   `kasadetayid` int(11) NOT NULL AUTO_INCREMENT,
                   `kasaid` int(11) NOT NULL,
                   `urunid` int(11) NOT NULL,
@@ -146,9 +146,9 @@ namespace İstekOkullarıKantinMatik
                   `gunsonuzaman` datetime DEFAULT NULL,
                   PRIMARY KEY (`kasadetayid`)
                 ) ENGINE=MyISAM AUTO_INCREMENT=1 DEFAULT CHARSET=utf8 COLLATE=utf8_turkish_ci;";
-            db.sql_query(g);
+            db.sql_query(kasadetay);
 
-            String h = @"CREATE TABLE `tbl_muhasebe` (
+            String muhasebe = @"CREATE TABLE `tbl_muhasebe` (
                   `muhasebeid` int(11) NOT NULL AUTO_INCREMENT,
                   `adminid` int(11) NOT NULL DEFAULT '0',
                   `kartno` varchar(50) COLLATE utf8_turkish_ci DEFAULT NULL,
@@ -161,9 +161,9 @@ namespace İstekOkullarıKantinMatik
                   `gunsonuzaman` datetime DEFAULT NULL,
                   PRIMARY KEY (`muhasebeid`)
                 ) ENGINE=MyISAM AUTO_INCREMENT=1 DEFAULT CHARSET=utf8 COLLATE=utf8_turkish_ci;";
-            db.sql_query(h);
+            db.sql_query(muhasebe);
 
-            String i = @"CREATE TABLE `tbl_ogrenci` (
+            String ogrenci = @"CREATE TABLE `tbl_ogrenci` (
                   `ogrenciid` int(11) NOT NULL AUTO_INCREMENT,
                   `ogrenciad` varchar(255) COLLATE utf8_turkish_ci DEFAULT NULL,
                   `ogrencisinif` varchar(50) COLLATE utf8_turkish_ci DEFAULT NULL,
@@ -180,10 +180,10 @@ namespace İstekOkullarıKantinMatik
                   `ogrenciadmin` int(11) DEFAULT NULL,
                   PRIMARY KEY (`ogrenciid`)
                 ) ENGINE=MyISAM AUTO_INCREMENT=1 DEFAULT CHARSET=utf8 COLLATE=utf8_turkish_ci;";
-            db.sql_query(i);
+            db.sql_query(ogrenci);
 
             // The key is the varchar sayfaurl, so two pages cannot share a URL.
-            String j = @"CREATE TABLE `tbl_sayfa` (
+            String sayfa = @"CREATE TABLE `tbl_sayfa` (
                   `sayfaurl` varchar(50) COLLATE utf8_turkish_ci NOT NULL,
                   `sayfaad` varchar(50) COLLATE utf8_turkish_ci DEFAULT NULL,
                   `sayfaaciklama` varchar(255) COLLATE utf8_turkish_ci DEFAULT NULL,
@@ -193,9 +193,9 @@ namespace İstekOkullarıKantinMatik
                   `sayfasira` int(11) DEFAULT NULL,
                   PRIMARY KEY (`sayfaurl`)
                 ) ENGINE=MyISAM DEFAULT CHARSET=utf8 COLLATE=utf8_turkish_ci;";
-            db.sql_query(j);
+            db.sql_query(sayfa);
 
-            String k = @"CREATE TABLE `tbl_sms` (
+            String sms = @"CREATE TABLE `tbl_sms` (
                   `smsid` int(11) NOT NULL AUTO_INCREMENT,
                   `numara` varchar(50) COLLATE utf8_turkish_ci DEFAULT NULL,
                   `metin` text COLLATE utf8_turkish_ci,
@@ -203,9 +203,9 @@ namespace İstekOkullarıKantinMatik
                   `gonderildi` enum('Y','N') COLLATE utf8_turkish_ci DEFAULT 'N',
                   PRIMARY KEY (`smsid`)
                 ) ENGINE=MyISAM DEFAULT CHARSET=utf8 COLLATE=utf8_turkish_ci;";
-            db.sql_query(k);
+            db.sql_query(sms);
 
-            String l = @"CREATE TABLE `tbl_urun` (
+            String urun = @"CREATE TABLE `tbl_urun` (
                   `urunid` int(11) NOT NULL AUTO_INCREMENT,
                   `urunsira` int(11) DEFAULT NULL,
                   `kategoriid` int(11) NOT NULL,
@@ -215,28 +215,28 @@ namespace İstekOkullarıKantinMatik
                   `urunsil` enum('Y','N') COLLATE utf8_turkish_ci DEFAULT 'N',
                   PRIMARY KEY (`urunid`)
                 ) ENGINE=MyISAM AUTO_INCREMENT=1 DEFAULT CHARSET=utf8 COLLATE=utf8_turkish_ci;";
-            db.sql_query(l);
+            db.sql_query(urun);
             
             // This table has no primary key, so identical rows are accepted.
-            String m = @"CREATE TABLE `tbl_urunbarkod` (
+            String urunbarkod = @"CREATE TABLE `tbl_urunbarkod` (
                   `Barkod` double DEFAULT NULL,
                   `Ad` varchar(255) COLLATE utf8_turkish_ci DEFAULT NULL
                 ) ENGINE=MyISAM DEFAULT CHARSET=utf8 COLLATE=utf8_turkish_ci;";
-            db.sql_query(m);
+            db.sql_query(urunbarkod);
 
-            String n = @"CREATE TABLE `tbl_urunkategori` (
+            String urunkategori = @"CREATE TABLE `tbl_urunkategori` (
                   `kategoriid` int(11) NOT NULL AUTO_INCREMENT,
                   `kategorisira` int(11) DEFAULT NULL,
                   `kategoriad` varchar(50) COLLATE utf8_turkish_ci DEFAULT NULL,
                   `kategorisil` enum('Y','N') COLLATE utf8_turkish_ci DEFAULT 'N',
                   PRIMARY KEY (`kategoriid`)
                 ) ENGINE=MyISAM AUTO_INCREMENT=1 DEFAULT CHARSET=utf8 COLLATE=utf8_turkish_ci;";
-            db.sql_query(n);
+            db.sql_query(urunkategori);
 
             // Row 1 is fixed by explicit id. On a later launch the duplicate primary key rejects
             // it, so it is never inserted twice.
-            String o = @"insert into tbl_ogrenci (ogrenciid,ogrenciad,kartno) value ('1','DÜKKAN','1')";
-            db.sql_query(o);
+            String dukkan = @"insert into tbl_ogrenci (ogrenciid,ogrenciad,kartno) value ('1','DÜKKAN','1')";
+            db.sql_query(dukkan);
 
             db.Close();
 
@@ -254,15 +254,13 @@ namespace İstekOkullarıKantinMatik
 
         public void CMD(string Komut)
         {
-            System.Diagnostics.Process p = new System.Diagnostics.Process();
-
             // "/C" makes cmd run the one command and then exit, which lets WaitForExit return.
             System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo("cmd.exe", "/C " + Komut);
             info.CreateNoWindow = true;
             // CreateNoWindow only takes effect when UseShellExecute is false.
             info.UseShellExecute = false;
 
-            p = System.Diagnostics.Process.Start(info);
+            System.Diagnostics.Process p = System.Diagnostics.Process.Start(info);
             // There is no timeout. A command that never exits keeps the calling thread waiting
             // forever.
             p.WaitForExit();
