@@ -13,8 +13,8 @@ namespace İstekOkullarıKantinMatik
         string sql = "";
         string field = "";
         string value = "";
-        int t = 0;
-        bool conn;
+        int sayac = 0;
+        bool bagli;
         static String server = "localhost";
         static String port = "3316";
         static String database = "db_kantinmatik";
@@ -66,7 +66,7 @@ namespace İstekOkullarıKantinMatik
         //Database Bağlantı--------------------------------------------------------
         public void db_connect()
         {
-            conn = true;
+            bagli = true;
 
             connection = new MySqlConnection("server=" + server
                 + ";port=" + port
@@ -81,7 +81,7 @@ namespace İstekOkullarıKantinMatik
             }
             catch(Exception)
             {
-                conn = false;
+                bagli = false;
             }
         }
 
@@ -127,7 +127,7 @@ namespace İstekOkullarıKantinMatik
         {
             //Sorgu çalışmazsa önceki sorgunun okuyucusu dönmesin
             reader = null;
-            if(conn)
+            if(bagli)
             {
                 try
                 {
@@ -195,7 +195,7 @@ namespace İstekOkullarıKantinMatik
         //int insert=sql_query(sql);
         public void insert_values(string field, string value)
         {
-            if (t == 0)
+            if (sayac == 0)
             {
                 this.field = field;
                 this.value = parametre_ekle(value);
@@ -205,7 +205,7 @@ namespace İstekOkullarıKantinMatik
                 this.field = field + "," + this.field;
                 this.value = parametre_ekle(value) + "," + this.value;
             }
-            t++;
+            sayac++;
         }
 
         private string parametre_ekle(string value)
@@ -222,7 +222,7 @@ namespace İstekOkullarıKantinMatik
         //Sql Insert Sorgusu Üretme
         public string sql_insert(string tableName)
         {
-            t = 0;
+            sayac = 0;
             sql = "INSERT INTO " + tableName + " (" + field + ") VALUES (" + value + ")";
             this.value = "";
             this.field = "";
