@@ -817,7 +817,7 @@ namespace İstekOkullarıKantinMatik
                 db.db_connect();
                 db.insert_values(alan, veri);
                 string sql = db.sql_insert(tablo);
-                if (db.sql_query(sql) == 1) id = db.sql_lastid().ToString();
+                if (db.sql_query(sql) == 1) id = db.sql_lastid();
                 db.Close();
                 return id;
             }
@@ -843,7 +843,7 @@ namespace İstekOkullarıKantinMatik
                 string id = string.Empty;
                 db.db_connect();
                 db.sql_query(sql);
-                id = db.sql_lastid().ToString();
+                id = db.sql_lastid();
                 db.Close();
                 return id;
             }
@@ -856,16 +856,16 @@ namespace İstekOkullarıKantinMatik
                 {
                     Yazdir yazdir = new Yazdir();
                     PrintDialog yaz = new PrintDialog();
-                    PrintDocument t = new PrintDocument();
-                    t.DocumentName = kasaid;
+                    PrintDocument belge = new PrintDocument();
+                    belge.DocumentName = kasaid;
                     yazdir.tur = tur;
                     yazdir.kasaid = kasaid;
-                    t.PrintPage += new PrintPageEventHandler(yazdir.ElliSekiz);
-                    yaz.Document = t;
+                    belge.PrintPage += new PrintPageEventHandler(yazdir.ElliSekiz);
+                    yaz.Document = belge;
                     yaz.AllowSelection = true;
                     yaz.AllowSomePages = true;
                     yaz.PrinterSettings.PrinterName = yaziciad;
-                    t.Print();
+                    belge.Print();
                 }
                 catch
                 {
@@ -886,8 +886,7 @@ namespace İstekOkullarıKantinMatik
                     values.Add("numara", numara);
                     values.Add("mesaj", metin);
 
-                    byte[] response1 = client.UploadValues(Program.phpconfig + "islem.php", "POST", values);
-                    string responseString1 = Encoding.UTF8.GetString(response1);
+                    client.UploadValues(Program.phpconfig + "islem.php", "POST", values);
                 }
             }
         #endregion
