@@ -29,10 +29,10 @@ namespace SolneLiaKantinMatik
             int y = 0;
             Pen pen = new Pen(Color.Black, 2);
             SolidBrush brush = new SolidBrush(Color.Black);
-            Font izgi = new Font("Calibri", 8, FontStyle.Bold | FontStyle.Italic);
+            Font italik = new Font("Calibri", 8, FontStyle.Bold | FontStyle.Italic);
             Font kalin = new Font("Calibri", 8, FontStyle.Bold);
-            e.Graphics.DrawString("ORNEK OKULU", izgi, brush, 10, y += 10);
-            e.Graphics.DrawString("KANTINMATIK", izgi, brush, 10, y += 20);
+            e.Graphics.DrawString("ORNEK OKULU", italik, brush, 10, y += 10);
+            e.Graphics.DrawString("KANTINMATIK", italik, brush, 10, y += 20);
             // Arguments are evaluated left to right, so the second y already has the added 20 and
             // the rule is horizontal.
             e.Graphics.DrawLine(pen, 0, y += 20, 320, y);
@@ -41,17 +41,17 @@ namespace SolneLiaKantinMatik
             {
                 y = ogrenci_bilgi(e, kalin, brush, y, kasaid);
                 e.Graphics.DrawLine(pen, 0, y += 20, 320, y);
-                e.Graphics.DrawString("Ürün Bilgileri", izgi, brush, 20, y += 5);
+                e.Graphics.DrawString("Ürün Bilgileri", italik, brush, 20, y += 5);
                 e.Graphics.DrawLine(pen, 0, y += 20, 320, y);
                 y = urun_bilgi(e, kalin, brush, y, kasaid);
                 e.Graphics.DrawLine(pen, 0, y += 20, 320, y);
-                e.Graphics.DrawString("Toplam Tutar : " + sorgu.kasa_tutar(kasaid) + " TL", izgi, brush, 20, y += 5);
+                e.Graphics.DrawString("Toplam Tutar : " + sorgu.kasa_tutar(kasaid) + " TL", italik, brush, 20, y += 5);
             }
             else if (tur == "iptalhesap")
             {
                 y = ogrenci_bilgi(e, kalin, brush, y, kasaid);
                 e.Graphics.DrawLine(pen, 0, y += 20, 320, y);
-                e.Graphics.DrawString("İade Tutar : " + sorgu.kasa_tutar(kasaid) + " TL", izgi, brush, 20, y += 5);
+                e.Graphics.DrawString("İade Tutar : " + sorgu.kasa_tutar(kasaid) + " TL", italik, brush, 20, y += 5);
             }
            else if (tur == "gunsonu")
             {
@@ -71,7 +71,7 @@ namespace SolneLiaKantinMatik
             e.Graphics.DrawString("www.kantin-destek.example", kalin, brush, 0, y);
             e.Graphics.DrawString("Tel : 0000 000 00 00", kalin, brush, 7, y += 10);
             // The drawing objects are released once the page is drawn.
-            pen.Dispose(); brush.Dispose(); izgi.Dispose(); kalin.Dispose();
+            pen.Dispose(); brush.Dispose(); italik.Dispose(); kalin.Dispose();
         }
         /// <summary>
         /// Prints the student block for one kasa row. If no row matches, nothing is drawn and y
@@ -84,13 +84,13 @@ namespace SolneLiaKantinMatik
             // then read as empty.
             string sql = @"select tbl_kasa.kartno,onaytarih,tbl_ogrenci.* from tbl_kasa
             left join tbl_ogrenci on tbl_kasa.ogrenciid = tbl_ogrenci.ogrenciid where kasaid = '" + MySqlHelper.EscapeString(kasaid ?? string.Empty) + "'";
-            MySqlDataReader srdr0 = db.sql_query_select(sql);
-            if (srdr0.Read())
+            MySqlDataReader dr = db.sql_query_select(sql);
+            if (dr.Read())
             {
-                string ogrenciid = srdr0["ogrenciid"].ToString();
-                string ogrenciad = srdr0["ogrenciad"].ToString();
-                string kartno = srdr0["kartno"].ToString();
-                string onaytarih = srdr0["onaytarih"].ToString();
+                string ogrenciid = dr["ogrenciid"].ToString();
+                string ogrenciad = dr["ogrenciad"].ToString();
+                string kartno = dr["kartno"].ToString();
+                string onaytarih = dr["onaytarih"].ToString();
                 string kartbakiye = sorgu.ogrenci_kart_bakiye(ogrenciid).ToString();
                 string kalanbakiye = sorgu.ogrenci_bakiye(ogrenciid).ToString();
                 e.Graphics.DrawString("Ad Soyad : " + ogrenciad, kalin, sbrush, 0, y += 5);
@@ -104,7 +104,7 @@ namespace SolneLiaKantinMatik
                 }
             }
             // The reader is closed before the connection it reads from.
-            srdr0.Close();
+            dr.Close();
             db.Close();
             return y;
         }
@@ -118,18 +118,18 @@ namespace SolneLiaKantinMatik
             string sql = @"select urunad,adet,fiyat,(adet * fiyat) as toplam from tbl_kasadetay
             left join tbl_urun on tbl_kasadetay.urunid = tbl_urun.urunid
             where kasaid = '" + MySqlHelper.EscapeString(kasaid ?? string.Empty) + "' and iptal = 'N' and onay = 'Y'";
-            MySqlDataReader srdr1 = db.sql_query_select(sql);
-            while (srdr1.Read())
+            MySqlDataReader dr = db.sql_query_select(sql);
+            while (dr.Read())
             {
-                string urunad = srdr1["urunad"].ToString();
-                string adet = srdr1["adet"].ToString();
-                string fiyat = srdr1["fiyat"].ToString();
-                string toplam = srdr1["toplam"].ToString();
+                string urunad = dr["urunad"].ToString();
+                string adet = dr["adet"].ToString();
+                string fiyat = dr["fiyat"].ToString();
+                string toplam = dr["toplam"].ToString();
                 e.Graphics.DrawString("★ " + urunad, kalin, sbrush, 0, y);
                 e.Graphics.DrawString("₺ " + adet + " Adet x " + fiyat + " TL = " + toplam + " TL", kalin, sbrush, 5, y += 16);
                 y += 20;
             }
-            srdr1.Close();
+            dr.Close();
             db.Close();
             // This pulls y back by 24 so the caller's "y += 20" rule sits close under the last
             // item. For example, a start of 100 with two items reaches 172 and returns 148. With
@@ -144,19 +144,19 @@ namespace SolneLiaKantinMatik
         {
             db.db_connect();
             string sql = @"select * from tbl_gunsonu where gunsonuid = '" + MySqlHelper.EscapeString(kasaid ?? string.Empty) + "'";
-            MySqlDataReader srdr0 = db.sql_query_select(sql);
-            if (srdr0.Read())
+            MySqlDataReader dr = db.sql_query_select(sql);
+            if (dr.Read())
             {
-                string gunsonuid = srdr0["gunsonuid"].ToString();
-                string onaysiparistutar = srdr0["onaysiparistutar"].ToString();
-                string onaysiparissayi = srdr0["onaysiparissayi"].ToString();
-                string iptalsiparistutar = srdr0["iptalsiparistutar"].ToString();
-                string iptalsiparissayi = srdr0["iptalsiparissayi"].ToString();
-                string satilanurunsayi = srdr0["satilanurunsayi"].ToString();
-                string ikramurunsayi = srdr0["ikramurunsayi"].ToString();
-                string iptalurunsayi = srdr0["iptalurunsayi"].ToString();
-                string gunsonutarih = srdr0["gunsonutarih"].ToString();
-                string yuklenenbakiye = srdr0["yuklenenbakiye"].ToString();
+                string gunsonuid = dr["gunsonuid"].ToString();
+                string onaysiparistutar = dr["onaysiparistutar"].ToString();
+                string onaysiparissayi = dr["onaysiparissayi"].ToString();
+                string iptalsiparistutar = dr["iptalsiparistutar"].ToString();
+                string iptalsiparissayi = dr["iptalsiparissayi"].ToString();
+                string satilanurunsayi = dr["satilanurunsayi"].ToString();
+                string ikramurunsayi = dr["ikramurunsayi"].ToString();
+                string iptalurunsayi = dr["iptalurunsayi"].ToString();
+                string gunsonutarih = dr["gunsonutarih"].ToString();
+                string yuklenenbakiye = dr["yuklenenbakiye"].ToString();
 
                 e.Graphics.DrawString("GünSonu ID : " + gunsonuid, kalin, sbrush, 0, y += 5);
                 e.Graphics.DrawString("Onay Sipariş Tutar : " + onaysiparistutar + " TL", kalin, sbrush, 0, y += 20);
@@ -169,7 +169,7 @@ namespace SolneLiaKantinMatik
                 e.Graphics.DrawString("Yüklenen Bakiye : " + yuklenenbakiye + " TL", kalin, sbrush, 0, y += 20);
                 e.Graphics.DrawString("Zaman : " + gunsonutarih, kalin, sbrush, 0, y += 20);
             }
-            srdr0.Close();
+            dr.Close();
             db.Close();
             return y;
         }
@@ -184,17 +184,17 @@ namespace SolneLiaKantinMatik
             string sql = @"select tbl_muhasebe.*,ogrenciad from tbl_muhasebe 
             left join tbl_ogrenci on tbl_ogrenci.ogrenciid =  tbl_muhasebe.ogrenciid
             where muhasebeid = '" + MySqlHelper.EscapeString(muhasebeid ?? string.Empty) + "'";
-            MySqlDataReader srdr2 = db.sql_query_select(sql);
-            if (srdr2.Read())
+            MySqlDataReader dr = db.sql_query_select(sql);
+            if (dr.Read())
             {
-                string adminid = srdr2["adminid"].ToString();
-                string kartno = srdr2["kartno"].ToString();
-                string ogrenciid = srdr2["ogrenciid"].ToString();
-                string ogrenciad = srdr2["ogrenciad"].ToString();
-                string kartbakiye = srdr2["kartbakiye"].ToString();
-                string yuklenenbakiye = srdr2["yuklenenbakiye"].ToString();
+                string adminid = dr["adminid"].ToString();
+                string kartno = dr["kartno"].ToString();
+                string ogrenciid = dr["ogrenciid"].ToString();
+                string ogrenciad = dr["ogrenciad"].ToString();
+                string kartbakiye = dr["kartbakiye"].ToString();
+                string yuklenenbakiye = dr["yuklenenbakiye"].ToString();
                 string kalanbakiye = sorgu.ogrenci_bakiye(ogrenciid).ToString();
-                string tarih = srdr2["muhasebetarihsaat"].ToString();
+                string tarih = dr["muhasebetarihsaat"].ToString();
                 // Spending is asked for with the "Günlük" period, as the receipt shows it.
                 string harcanan = sorgu.ogrenci_harcanan(ogrenciid, "Günlük").ToString();
                 e.Graphics.DrawString("Muhasebe ID : " + muhasebeid, kalin, sbrush, 0, y += 5);
@@ -206,7 +206,7 @@ namespace SolneLiaKantinMatik
                 e.Graphics.DrawString("Toplam Bakiye : " + kalanbakiye + " TL", kalin, sbrush, 0, y += 20);
                 e.Graphics.DrawString("Zaman : " + tarih, kalin, sbrush, 0, y += 20);
             }
-            srdr2.Close();
+            dr.Close();
             db.Close();
             return y;
         }
