@@ -69,11 +69,11 @@ namespace İstekOkullarıKantinMatik
 		{
 			//öğrenci listele
 			db.db_connect();
-			string sorgu = "select ogrenciid,kartno,ogrenciad,ogrencinumara,if(ogrencicinsiyet = 'E','ERKEK','KADIN') as ogrencicinsiyet,concat('0',ogrencitel) as ogrencitel,ograncidurum,ogrencitarihsaat from tbl_ogrenci";
+			string sql = "select ogrenciid,kartno,ogrenciad,ogrencinumara,if(ogrencicinsiyet = 'E','ERKEK','KADIN') as ogrencicinsiyet,concat('0',ogrencitel) as ogrencitel,ograncidurum,ogrencitarihsaat from tbl_ogrenci";
 			// An empty card number adds no filter, so the whole table is listed.
 			if(kartno != "")
-				sorgu += " where kartno = '"+MySqlHelper.EscapeString(kartno)+"'";
-			db.sql_adapter(sorgu,dataGridView_ogrenci);
+				sql += " where kartno = '"+MySqlHelper.EscapeString(kartno)+"'";
+			db.sql_adapter(sql,dataGridView_ogrenci);
 			dataGridView_ogrenci.Columns["ogrenciid"].Visible = false;
 			dataGridView_ogrenci.Columns["kartno"].Width = 120;dataGridView_ogrenci.Columns["kartno"].HeaderText = "Kart No";
 			dataGridView_ogrenci.Columns["ogrenciad"].Width = 200;dataGridView_ogrenci.Columns["ogrenciad"].HeaderText = "Ad Soyad";
@@ -198,7 +198,7 @@ namespace İstekOkullarıKantinMatik
 			string kartlimit = string.Empty;
 			string karteksibakiye = string.Empty;
 			string ogrencitarihsaat = string.Empty;
-			string ogrenciduruml = string.Empty;
+			string ogrencidurum = string.Empty;
 			string ogrenciadmin = string.Empty;
 			string adminad = string.Empty;
 
@@ -221,7 +221,7 @@ namespace İstekOkullarıKantinMatik
 				kartlimit = rdr["kartlimit"].ToString();
 				karteksibakiye = rdr["karteksibakiye"].ToString();
 				ogrencitarihsaat = rdr["ogrencitarihsaat"].ToString();
-				ogrenciduruml = rdr["ograncidurum"].ToString();
+				ogrencidurum = rdr["ograncidurum"].ToString();
 				ogrenciadmin = rdr["ogrenciadmin"].ToString();
 				adminad = rdr["adminad"].ToString();
 				
@@ -272,8 +272,8 @@ namespace İstekOkullarıKantinMatik
 			db.db_connect();
 			// Newest loads come first because the rows are sorted by muhasebeid in descending
 			// order.
-			string sorgu = "select muhasebeid,adminad,yuklenenbakiye,muhasebetarihsaat from tbl_muhasebe \r\n            left join tbl_admin on tbl_muhasebe.adminid = tbl_admin.adminid\r\n            where ogrenciid = '"+MySqlHelper.EscapeString(ogrenciid)+"' order by muhasebeid desc";
-			db.sql_adapter(sorgu,dataGridView_bakiye);
+			string sql = "select muhasebeid,adminad,yuklenenbakiye,muhasebetarihsaat from tbl_muhasebe \r\n            left join tbl_admin on tbl_muhasebe.adminid = tbl_admin.adminid\r\n            where ogrenciid = '"+MySqlHelper.EscapeString(ogrenciid)+"' order by muhasebeid desc";
+			db.sql_adapter(sql,dataGridView_bakiye);
 			dataGridView_bakiye.Columns["muhasebeid"].Visible = false;
 			dataGridView_bakiye.Columns["adminad"].Width = 110;dataGridView_bakiye.Columns["adminad"].HeaderText = "Yükleyen";
 			dataGridView_bakiye.Columns["yuklenenbakiye"].Width = 60;dataGridView_bakiye.Columns["yuklenenbakiye"].HeaderText = "Bakiye";
@@ -284,27 +284,25 @@ namespace İstekOkullarıKantinMatik
 		void button_yukle_Click(object sender, EventArgs e)
 		{
 			//para yukleme func
-			string parayuklemedurum = "2";
+			string adminid = "2";
 			string kartno = label_kartno.Text.Replace("Kart No : ","");
 			string oncekibakiye = label_kalanbakiye.Text.Replace("Kalan Bakiye : ","").Replace(".",",");
 			string kartbakiye = label_kartbakiye.Text.Replace("Kart Bakiye : ","").Replace(".",",");
 			string yuklenecekbakiye = textBox_yukle.Text.Replace(".",",");
 			
-			double oncekibakiye_1 = Convert.ToDouble(oncekibakiye);
-			double kartbakiye_1 = Convert.ToDouble(kartbakiye);
+			double oncekitutar = Convert.ToDouble(oncekibakiye);
+			double karttutar = Convert.ToDouble(kartbakiye);
 			// A box that is not a number, empty included, counts as empty and is stopped with a
 			// warning further down.
-			double yuklenecekbakiye_1;
-			if(!double.TryParse(yuklenecekbakiye, out yuklenecekbakiye_1)) yuklenecekbakiye = "";
+			double yuklenecektutar;
+			if(!double.TryParse(yuklenecekbakiye, out yuklenecektutar)) yuklenecekbakiye = "";
 			
 			// Both totals add the same amount to different starting points. For example, a
 			// remaining balance of 20 and a card balance of 15 with 12,5 loaded give 32,5 and
 			// 27,5.
-			double sonbakiye = oncekibakiye_1 + yuklenecekbakiye_1;
-			string sonbakiye_1 = sonbakiye.ToString();
+			double sonbakiye = oncekitutar + yuklenecektutar;
 			
-			double kartbakiyeson = kartbakiye_1 + yuklenecekbakiye_1;
-			string kartbakiyeson_1 = kartbakiyeson.ToString();
+			double kartbakiyeson = karttutar + yuklenecektutar;
 			
 			//kartbakiyeyi yükleyelim.
 			//yukleme tablosuna kayıt ekleyelim.
@@ -313,10 +311,10 @@ namespace İstekOkullarıKantinMatik
 			else
 			{
 				// The card balance is only updated when this call returns a non-empty string.
-				string sql = sorgu.Bakiye_Yukle(parayuklemedurum,kartno,ogrenciid,oncekibakiye,yuklenecekbakiye,sonbakiye_1);
-				if(sql != "")
+				string muhasebeid = sorgu.Bakiye_Yukle(adminid,kartno,ogrenciid,oncekibakiye,yuklenecekbakiye,sonbakiye.ToString());
+				if(muhasebeid != "")
 				{
-					sorgu.Bakiye_Ekle(ogrenciid,kartbakiyeson_1);
+					sorgu.Bakiye_Ekle(ogrenciid,kartbakiyeson.ToString());
 					
 					// Reloading rewrites the labels, so the next load starts from the new
 					// balances.
