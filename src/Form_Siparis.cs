@@ -272,8 +272,8 @@ namespace İstekOkullarıKantinMatik
         /// </summary>
         private void Adet_Click(object sender, EventArgs e)
         {
-            var s = (Button)sender;
-            string adet = s.Name;
+            Button button_adet = (Button)sender;
+            string adet = button_adet.Name;
             sorgu.kasadetay_adet(kasadetayid, adet);
             sorgu.kasadetay_degistirme(kasadetayid);
             KasaDetay_Listele(kasaid);
@@ -496,7 +496,7 @@ namespace İstekOkullarıKantinMatik
             bool degistirilen = sorgu.Kasadetay_Degistirme_Kontrol(kasaid);
             if (degistirilen)
             {
-                DialogResult secilen = MessageBox.Show("Siparişte Değişiklikler var Lütfen Onay Butonu İle Çıkınız.", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("Siparişte Değişiklikler var Lütfen Onay Butonu İle Çıkınız.", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 e.Cancel = true;
             }
             else
@@ -577,21 +577,18 @@ namespace İstekOkullarıKantinMatik
         {
             if (textBox_yukle.Text != "")
             {
-                string islem = "2";
+                string adminid = "2";
                 string kart_no = textBox_kartno.Text;
                 string bakiye = textBox_kartbakiye.Text.Replace(".", ",");
                 string yukle = textBox_yukle.Text.Replace(".", ",");
                 Double yukleonce = Convert.ToDouble(bakiye);
                 // A box that is not a number counts as empty and is stopped with a warning below.
-                Double yukleortalama;
-                if (!Double.TryParse(yukle, out yukleortalama))
+                Double yuklenecek;
+                if (!Double.TryParse(yukle, out yuklenecek))
                     yukle = "";
-                Double yuklesonra = yukleonce + yukleortalama;
+                Double yuklesonra = yukleonce + yuklenecek;
                 string yuklesonrabakiye = yuklesonra.ToString();
 
-                Double yukle_bakiye = yukleonce + yukleortalama;
-                string yukle_bakiye_son = yukle_bakiye.ToString();
-                Double ogrenci_harcanan = sorgu.ogrenci_harcanan(ogrenciid, "Günlük");
                 if (yukle == "")
                     MessageBox.Show("Lütfen Yüklenecek Bakiye Giriniz.", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 else
@@ -599,10 +596,10 @@ namespace İstekOkullarıKantinMatik
                     // A non-empty muhasebeid means the ledger row was written. Only then is the
                     // new balance stored, and the receipt printed by that id before the id is
                     // cleared.
-                    muhasebeid = sorgu.Bakiye_Yukle(islem, kart_no, ogrenciid, bakiye, yukle, yuklesonrabakiye);
+                    muhasebeid = sorgu.Bakiye_Yukle(adminid, kart_no, ogrenciid, bakiye, yukle, yuklesonrabakiye);
                     if (muhasebeid != "")
                     {
-                        sorgu.Bakiye_Ekle(ogrenciid, yukle_bakiye_son);
+                        sorgu.Bakiye_Ekle(ogrenciid, yuklesonrabakiye);
                         Ogrenci_Bilgi(kart_no);
                         MessageBox.Show("Öğrenci Kartına " + yukle + " TL Yüklendi.", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         textBox_yukle.Clear();
