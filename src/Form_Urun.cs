@@ -123,8 +123,8 @@ namespace İstekOkullarıKantinMatik
         {
             // SelectedIndexChanged also fires when the selection is cleared, so a count of 0 is
             // ignored.
-            int selectedIndex = listView_kategori.SelectedItems.Count;
-            if (selectedIndex == 0)
+            int selectedCount = listView_kategori.SelectedItems.Count;
+            if (selectedCount == 0)
             {
 
             }
@@ -232,8 +232,8 @@ namespace İstekOkullarıKantinMatik
 
         private void listView_urun_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int selectedIndex = listView_urun.SelectedItems.Count;
-            if (selectedIndex == 0)
+            int selectedCount = listView_urun.SelectedItems.Count;
+            if (selectedCount == 0)
             {
 
             }
@@ -367,7 +367,7 @@ namespace İstekOkullarıKantinMatik
             db.insert_values("kategorisira", kategorisira);
             string sql = db.sql_insert("tbl_urunkategori");
             // Success means exactly one affected row.
-            if (Convert.ToDouble(db.sql_query(sql)) == 1)
+            if (db.sql_query(sql) == 1)
             {
                 // Keeping the new id means a second click on the same button updates this category
                 // instead of inserting a duplicate.
@@ -436,7 +436,7 @@ namespace İstekOkullarıKantinMatik
             db.insert_values("urunad", urunad); 
             db.insert_values("urunfiyat", urunfiyat); 
             string sql = db.sql_insert("tbl_urun");
-            if (Convert.ToDouble(db.sql_query(sql)) == 1)
+            if (db.sql_query(sql) == 1)
                 MessageBox.Show("Kayıt Başarılı");
             else
                 MessageBox.Show("Kayıt Başarısız");
