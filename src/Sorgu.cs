@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Net;
-using System.Text;
 using System.Windows.Forms;
 
 using MySql.Data.MySqlClient;
